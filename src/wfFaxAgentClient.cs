@@ -1,3 +1,5 @@
+using FaxAgent.wfFaxAgent;
+
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public class wfFaxAgentClient : System.ServiceModel.ClientBase<wfFaxAgent>, wfFaxAgent {
@@ -5,6 +7,7 @@ public class wfFaxAgentClient : System.ServiceModel.ClientBase<wfFaxAgent>, wfFa
     public wfFaxAgentClient() {
     }
     
+#if NETFRAMEWORK
     public wfFaxAgentClient(string endpointConfigurationName) : 
             base(endpointConfigurationName) {
     }
@@ -16,6 +19,7 @@ public class wfFaxAgentClient : System.ServiceModel.ClientBase<wfFaxAgent>, wfFa
     public wfFaxAgentClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(endpointConfigurationName, remoteAddress) {
     }
+#endif
     
     public wfFaxAgentClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(binding, remoteAddress) {

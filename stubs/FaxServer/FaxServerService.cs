@@ -40,11 +40,15 @@ namespace FaxServer {
             }
         }
 
+        private static void Set(Dictionary<string, object> into, (string Name, object Value)[] values) {
+            foreach (var (name, value) in values)
+                into[name] = value;
+        }
+
         private void Record(int agentID, params (string Name, object Value)[] values) {
             lock (sync) {
                 if (Agents.TryGetValue(agentID, out var agent))
-                    foreach (var (name, value) in values)
-                        agent.Values[name] = value;
+                    Set(agent.Values, values);
             }
         }
 
@@ -134,11 +138,9 @@ namespace FaxServer {
             lock (sync) {
                 if (!Agents.TryGetValue(agentID, out var agent) || !agent.Channels.TryGetValue((module, port), out var channel))
                     return;
-                var values = new (string, object)[] { (nameof(connectTime), connectTime), (nameof(connectSpeed), connectSpeed),
+                Set(channel.Status, new (string, object)[] { (nameof(connectTime), connectTime), (nameof(connectSpeed), connectSpeed),
                     (nameof(currentPage), currentPage), (nameof(state), state), (nameof(isActive), isActive), (nameof(faActiveChans), faActiveChans),
-                    (nameof(faUtilization), faUtilization), (nameof(faIsStarted), faIsStarted), (nameof(remoteID), remoteID) };
-                foreach (var (name, value) in values)
-                    channel.Status[name] = value;
+                    (nameof(faUtilization), faUtilization), (nameof(faIsStarted), faIsStarted), (nameof(remoteID), remoteID) });
             }
         }
 
